@@ -23,6 +23,7 @@ namespace ThemeConverter
         void Localization()
         {
             Thread.CurrentThread.CurrentUICulture = (EmptyClass.CurrentLanguage == 0) ? EmptyClass.EnCulture : EmptyClass.RuCulture;
+            SettingsName.Content = EmptyClass.rm.GetString("Settings");
             LanguageNameLabel.Content = EmptyClass.rm.GetString("Lang");
             SettingSaveButton.Content = EmptyClass.rm.GetString("Save");
             ToolTip tt1 = new ToolTip();
