@@ -124,16 +124,13 @@ namespace ThemeConverter
             get { return _cThemeName; }
         }
 
-        /// <summary>
-        /// Sets only the field, so the tile's colors stay as they were until Selected is assigned.
-        /// </summary>
         private void UserControl_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            _lSelected = true;
+            Selected = true;
         }
         /// <summary>
-        /// The swatch and the name frame share one brush. TryFindResource returns null when
-        /// RainbowBackgroundBrush is missing, leaving both unpainted.
+        /// The swatch and the name frame share one brush; an AutoColorization theme takes App.xaml's
+        /// RainbowBackgroundBrush.
         /// </summary>
         private void SetThemeColor()
         {
