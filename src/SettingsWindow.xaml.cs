@@ -46,6 +46,7 @@ namespace ThemeConverter
             {
                 // Stored as text; CurrentLanguage parses it back with Int32.Parse.
                 regKey.SetValue("Language", LanguageNameCombobox.SelectedIndex.ToString());
+                regKey.Close();
             }
 
             // Any index other than 0 selects Russian, as in Localization.
